@@ -79,6 +79,22 @@ namespace RalbeRen.Tests
             Click("ConnectButton_Click");
         }
 
+        /// <summary>
+        /// Clicks a handler that queues a message and pumps until a pass after the one that sent
+        /// it: the running pass ends, the next sends the message, and the third shows its effect.
+        /// </summary>
+        public void ClickAndWait(string handler)
+        {
+            Click(handler);
+            WaitPasses(3);
+        }
+
+        public void TickAndWait(string checkBox, bool value)
+        {
+            Tick(checkBox, value);
+            WaitPasses(3);
+        }
+
         /// <summary>Pumps the UI until count more poll passes have completed.</summary>
         public void WaitPasses(int count, int milliseconds = 20000)
         {
