@@ -447,8 +447,8 @@ namespace RalbeRen
         /// <summary>
         /// Builds a 16-bit control word for the 12 V rail. Bit 0 is the enable box and bit 1 is the
         /// shutdown choice. For example, enabled with shutdown gives 0x0003 and sends "1E000003".
-        /// The message is written directly rather than queued, and the reply is read and dropped so
-        /// the next exchange stays paired.
+        /// The message is queued like the other buttons' and sent by the next worker pass; when that
+        /// pass completes, the protection boxes are read back from the board.
         /// </summary>
         private void ptt_updateCMD_12V_SYS_BDButton_Click(object sender, EventArgs e)
         {
@@ -458,8 +458,8 @@ namespace RalbeRen
             extraCommandToSend12V |= (UInt16)(Convert.ToUInt16(ptt_doShutDown_12V_SYS_BDRadioButton.Checked) << 1);
 
             extraMessageToSend = "1E00" + extraCommandToSend12V.ToString("X4");
-            sp.Write(extraMessageToSend);
-            sp.ReadLine();
+            haveExtraMessageToSend = true;
+            isPTTUpdate = true;
         }
 
         /// <summary>

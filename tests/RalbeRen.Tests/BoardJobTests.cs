@@ -223,5 +223,31 @@ namespace RalbeRen.Tests
                 driver.ClickAndWait("WrUpdteSIPOButton_Click");
             }
         }
+
+        [Fact]
+        public void ProtectionUpdateIsSentByThePollAndReadBack()
+        {
+            using (Form1Driver driver = new Form1Driver())
+            {
+                driver.Connect(Form1Driver.BoardPort);
+                RadioButton shutDown = driver.Get<RadioButton>("ptt_doShutDown_12V_SYS_BDRadioButton");
+                RadioButton reset = driver.Get<RadioButton>("ptt_doRST_12V_SYS_BDRadioButton");
+                shutDown.Checked = true;
+                driver.Click("ptt_updateCMD_12V_SYS_BDButton_Click");
+                // What the board applied comes back into the boxes after the pass that sent it.
+                reset.Checked = true;
+                driver.Get<TextBox>("ptt_12Vmin_SYS_BDtextBox").Text = "";
+                driver.WaitPasses(3);
+                Assert.True(shutDown.Checked);
+                Assert.True(driver.Get<CheckBox>("ptt_Enable_12V_SYS_BDcheckbox").Checked);
+                Assert.Equal("11.40\r", driver.Text("ptt_12Vmin_SYS_BDtextBox"));
+                Assert.Equal("1.80\r", driver.Text("ADC_1V8_SYS"));
+                Assert.Empty(driver.Messages);
+
+                reset.Checked = true;
+                driver.ClickAndWait("ptt_updateCMD_12V_SYS_BDButton_Click");
+                Assert.True(reset.Checked);
+            }
+        }
     }
 }
