@@ -999,14 +999,14 @@ namespace RalbeRen
             // PMStatus_FPGA1label
             // 
             this.PMStatus_FPGA1label.AutoSize = true;
-            this.PMStatus_FPGA1label.Location = new System.Drawing.Point(10, 330);
+            this.PMStatus_FPGA1label.Location = new System.Drawing.Point(10, 328);
             this.PMStatus_FPGA1label.Text = "STATUS_WORD";
             // 
             // PMBusStatusFPGA1richTextBox
             // 
             this.PMBusStatusFPGA1richTextBox.ReadOnly = true;
-            this.PMBusStatusFPGA1richTextBox.Location = new System.Drawing.Point(10, 355);
-            this.PMBusStatusFPGA1richTextBox.Size = new System.Drawing.Size(398, 200);
+            this.PMBusStatusFPGA1richTextBox.Location = new System.Drawing.Point(10, 368);
+            this.PMBusStatusFPGA1richTextBox.Size = new System.Drawing.Size(398, 187);
             // 
             // button4
             // 
@@ -1309,14 +1309,14 @@ namespace RalbeRen
             // I2CSysmonStatuslabel
             // 
             this.I2CSysmonStatuslabel.AutoSize = true;
-            this.I2CSysmonStatuslabel.Location = new System.Drawing.Point(10, 345);
+            this.I2CSysmonStatuslabel.Location = new System.Drawing.Point(10, 340);
             this.I2CSysmonStatuslabel.Text = "I2C SYSMON Status";
             // 
             // I2CSysmonStatusFPGA1richTextBox
             // 
             this.I2CSysmonStatusFPGA1richTextBox.ReadOnly = true;
-            this.I2CSysmonStatusFPGA1richTextBox.Location = new System.Drawing.Point(10, 370);
-            this.I2CSysmonStatusFPGA1richTextBox.Size = new System.Drawing.Size(528, 190);
+            this.I2CSysmonStatusFPGA1richTextBox.Location = new System.Drawing.Point(10, 408);
+            this.I2CSysmonStatusFPGA1richTextBox.Size = new System.Drawing.Size(528, 155);
             // 
             // I2C_Sysmon_ClearFaultbutton
             // 
