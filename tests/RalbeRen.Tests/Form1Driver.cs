@@ -46,11 +46,6 @@ namespace RalbeRen.Tests
             return (T)typeof(Form1).GetField(name, Private).GetValue(Form);
         }
 
-        public void Set(string name, object value)
-        {
-            typeof(Form1).GetField(name, Private).SetValue(Form, value);
-        }
-
         public object Call(string name, params object[] arguments)
         {
             return typeof(Form1).GetMethod(name, Private).Invoke(Form, arguments);
