@@ -459,8 +459,8 @@ namespace RalbeRen
                 if (connected == false)
                 {
                     // SelectedItem is null when no port or baud rate is chosen. The ToString call
-                    // then throws, and the general catch below only shows the message, so nothing
-                    // is opened and the state stays disconnected.
+                    // then throws, and the general catch below shows the message, so nothing is
+                    // opened and the state stays disconnected.
                     sp = new SerialPort(PortComboBox.SelectedItem.ToString(), Convert.ToInt32(BaudRateComboBox.SelectedItem));
                     // Every ReadLine on this port gives up after 900 ms and throws
                     // TimeoutException. That exception is caught below, where the port is closed
@@ -558,9 +558,15 @@ namespace RalbeRen
             }
             catch (Exception b)
             {
-                // Other failures, such as a port already in use or no selection, are only
-                // reported. connected and the button look are left unchanged.
+                // Other failures, such as a port already in use, no selection or a write that
+                // fails after the port opened, are reported. The port, if any, is closed and the
+                // indicators are reset as above, so the next click can open the port again.
                 MessageBox.Show(b.Message);
+                sp?.Close();
+                connected = false;
+                ConnectToNameLabel.Text = "NIL";
+                ConnectButton.BackColor = System.Drawing.Color.LimeGreen;
+                ConnectButton.Text = "Connect";
             }
         }
 
@@ -577,8 +583,9 @@ namespace RalbeRen
             try
             {
                 // A run is never started while one is still going, because RunWorkerAsync on a
-                // busy BackgroundWorker throws InvalidOperationException. Instead, each tick that
-                // finds it busy shows a modal box.
+                // busy BackgroundWorker throws InvalidOperationException. Instead, a tick that
+                // finds it busy shows a modal box, with the timer stopped until the box is closed
+                // so that no further ticks open more boxes under it.
                 if (BackGroundWorker1.IsBusy == false)
                 {
                     // This tick hands the worker the SerialPort object itself. launchTrainMEssage
@@ -587,7 +594,9 @@ namespace RalbeRen
                 }
                 else
                 {
+                    Timer1.Stop();
                     MessageBox.Show("Background work is Busy.");
+                    Timer1.Start();
                 }
             }
             catch (Exception b)
