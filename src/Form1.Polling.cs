@@ -14,7 +14,7 @@ namespace RalbeRen
         private void BackGroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             object[] data = e.Argument as object[];
-            bool extraMessageTosSend = (bool)data[1];
+            bool haveExtraMessageToSend = (bool)data[1];
             string extraMessageToSend = (string)data[2];
             // The 69 slots are indexed by meaning, not by send order, and RunWorkerCompleted reads
             // the same indexes. The last two slots are reserved: Length-2 (67) holds the "extra
@@ -216,7 +216,7 @@ namespace RalbeRen
                     DataReceived[58] = sp.ReadLine();
                     // The extra message is sent after the full poll, so its reply is always the
                     // last line read in this pass.
-                    if(extraMessageTosSend == true)
+                    if(haveExtraMessageToSend == true)
                     {
                         // "1" tells RunWorkerCompleted that slot 68 holds a reply it may apply.
                         DataReceived[DataReceived.Length - 2] = "1";
