@@ -304,132 +304,61 @@ namespace RalbeRen
                     // restores them so that bit positions 0..23 land on the right labels. For
                     // example, "101" becomes 22 zeros followed by "101". PadLeft never shortens a
                     // longer string.
-                    String tempString = DataReceived[5].PadLeft(25, '0');
-                    SetPISOLabelFunction(tempString);
-                    double VIN_FPGA1 = 0;
-                    VIN_FPGA1 = LINEAR11StringToDouble(DataReceived[6]);
+                    SetPISOLabelFunction(DataReceived[5].PadLeft(25, '0'));
                     // Power-rail readings are shown with two decimals. The SYSMON voltages further
                     // down are shown with three.
-                    VIN_FPGA1Label.Text = VIN_FPGA1.ToString("#0.00");
-                    double IIN_FPGA1 = 0;
-                    IIN_FPGA1 = LINEAR11StringToDouble(DataReceived[7]);
-                    IIN_FPGA1label.Text = IIN_FPGA1.ToString("#0.00");
-                    double PIN_FPGA1 = 0;
-                    PIN_FPGA1 = LINEAR11StringToDouble(DataReceived[8]);
-                    PIN_FPGA1label.Text = PIN_FPGA1.ToString("#0.00");
-                    double VCCINT_FPGA1 = 0;
-                    VCCINT_FPGA1 = LINEAR11StringToDouble(DataReceived[10]);
-                    VCCINT_FPGA1Label.Text = VCCINT_FPGA1.ToString("#0.00");
-                    double ICCINT_FPGA1 = 0;
-                    ICCINT_FPGA1 = LINEAR11StringToDouble(DataReceived[11]);
-                    ICCINT_FPGA1Label.Text = ICCINT_FPGA1.ToString("#0.00");
-                    double PCCINT_FPGA1 = 0;
-                    PCCINT_FPGA1 = LINEAR11StringToDouble(DataReceived[12]);
-                    PCCINT_FPGA1Label.Text = PCCINT_FPGA1.ToString("#0.00");
-                    double TCCINT_FPGA1 = 0.00;
-                    TCCINT_FPGA1 = LINEAR11StringToDouble(DataReceived[13]);
-                    TCCINT_FPGA1Label.Text = TCCINT_FPGA1.ToString("#0.00");
+                    VIN_FPGA1Label.Text = LINEAR11StringToDouble(DataReceived[6]).ToString("#0.00");
+                    IIN_FPGA1label.Text = LINEAR11StringToDouble(DataReceived[7]).ToString("#0.00");
+                    PIN_FPGA1label.Text = LINEAR11StringToDouble(DataReceived[8]).ToString("#0.00");
+                    VCCINT_FPGA1Label.Text = LINEAR11StringToDouble(DataReceived[10]).ToString("#0.00");
+                    ICCINT_FPGA1Label.Text = LINEAR11StringToDouble(DataReceived[11]).ToString("#0.00");
+                    PCCINT_FPGA1Label.Text = LINEAR11StringToDouble(DataReceived[12]).ToString("#0.00");
+                    TCCINT_FPGA1Label.Text = LINEAR11StringToDouble(DataReceived[13]).ToString("#0.00");
                     // Each status word is padded to 17 characters before use, so both halves of
                     // the label have a fixed width and line up.
                     PMStatus_FPGA1label.Text = DataReceived[9].PadLeft(17,'0') + DataReceived[14].PadLeft(17,'0');
                     SetPMBusStatusFPGA1Textbox(DataReceived[9].PadLeft(17, '0'),DataReceived[14].PadLeft(17, '0'));
-                    double VCCINTIO_BRAM_FPGA1 = 0;
-                    VCCINTIO_BRAM_FPGA1 = LINEAR11StringToDouble(DataReceived[15]);
-                    VCCINTIO_BRAM_FPGA1Label.Text = VCCINTIO_BRAM_FPGA1.ToString("#0.00");
-                    double ICCINTIO_BRAM_FPGA1 = 0;
-                    ICCINTIO_BRAM_FPGA1 = LINEAR11StringToDouble(DataReceived[16]);
-                    ICCINTIO_BRAM_FPGA1Label.Text = ICCINTIO_BRAM_FPGA1.ToString("#0.00");
-                    double PCCINTIO_BRAM_FPGA1 = 0;
-                    PCCINTIO_BRAM_FPGA1 = LINEAR11StringToDouble(DataReceived[17]);
-                    PCCINTIO_BRAM_FPGA1Label.Text = PCCINTIO_BRAM_FPGA1.ToString("#0.00");
-                    double TCCINTIO_BRAM_FPGA1 = 0.00;
-                    TCCINTIO_BRAM_FPGA1 = LINEAR11StringToDouble(DataReceived[18]);
-                    TCCINTIO_BRAM_FPGA1Label.Text = TCCINTIO_BRAM_FPGA1.ToString("#0.00");
+                    VCCINTIO_BRAM_FPGA1Label.Text = LINEAR11StringToDouble(DataReceived[15]).ToString("#0.00");
+                    ICCINTIO_BRAM_FPGA1Label.Text = LINEAR11StringToDouble(DataReceived[16]).ToString("#0.00");
+                    PCCINTIO_BRAM_FPGA1Label.Text = LINEAR11StringToDouble(DataReceived[17]).ToString("#0.00");
+                    TCCINTIO_BRAM_FPGA1Label.Text = LINEAR11StringToDouble(DataReceived[18]).ToString("#0.00");
 
-                    double I2C_SYSMON_SRL0_TEMP_VAL_FPGA1 = 0;
-                    I2C_SYSMON_SRL0_TEMP_VAL_FPGA1 = TEMP_SYSMON_StringToDouble(DataReceived[19]);
-                    I2C_SYSMON_SRL0_TEMP_VAL_FPGA1label.Text = I2C_SYSMON_SRL0_TEMP_VAL_FPGA1.ToString("#0.00");
-                    double I2C_SYSMON_SRL0_TEMP_MIN_FPGA1 = 0;
-                    I2C_SYSMON_SRL0_TEMP_MIN_FPGA1 = TEMP_SYSMON_StringToDouble(DataReceived[20]);
-                    I2C_SYSMON_SRL0_TEMP_MIN_FPGA1label.Text = I2C_SYSMON_SRL0_TEMP_MIN_FPGA1.ToString("#0.00");
-                    double I2C_SYSMON_SRL0_TEMP_MAX_FPGA1 = 0;
-                    I2C_SYSMON_SRL0_TEMP_MAX_FPGA1 = TEMP_SYSMON_StringToDouble(DataReceived[21]);
-                    I2C_SYSMON_SRL0_TEMP_MAX_FPGA1label.Text = I2C_SYSMON_SRL0_TEMP_MAX_FPGA1.ToString("#0.00");
+                    I2C_SYSMON_SRL0_TEMP_VAL_FPGA1label.Text = TEMP_SYSMON_StringToDouble(DataReceived[19]).ToString("#0.00");
+                    I2C_SYSMON_SRL0_TEMP_MIN_FPGA1label.Text = TEMP_SYSMON_StringToDouble(DataReceived[20]).ToString("#0.00");
+                    I2C_SYSMON_SRL0_TEMP_MAX_FPGA1label.Text = TEMP_SYSMON_StringToDouble(DataReceived[21]).ToString("#0.00");
 
-                    double I2C_SYSMON_SRL0_VCCINT_VAL_FPGA1 = 0;
-                    I2C_SYSMON_SRL0_VCCINT_VAL_FPGA1 = VOLT_SYSMON_StringToDouble(DataReceived[22]);
-                    I2C_SYSMON_SRL0_VCCINT_VAL_FPGA1label.Text = I2C_SYSMON_SRL0_VCCINT_VAL_FPGA1.ToString("#0.000");
-                    double I2C_SYSMON_SRL0_VCCINT_MIN_FPGA1 = 0;
-                    I2C_SYSMON_SRL0_VCCINT_MIN_FPGA1 = VOLT_SYSMON_StringToDouble(DataReceived[23]);
-                    I2C_SYSMON_SRL0_VCCINT_MIN_FPGA1label.Text = I2C_SYSMON_SRL0_VCCINT_MIN_FPGA1.ToString("#0.000");
-                    double I2C_SYSMON_SRL0_VCCINT_MAX_FPGA1 = 0;
-                    I2C_SYSMON_SRL0_VCCINT_MAX_FPGA1 = VOLT_SYSMON_StringToDouble(DataReceived[24]);
-                    I2C_SYSMON_SRL0_VCCINT_MAX_FPGA1label.Text = I2C_SYSMON_SRL0_VCCINT_MAX_FPGA1.ToString("#0.000");
+                    I2C_SYSMON_SRL0_VCCINT_VAL_FPGA1label.Text = VOLT_SYSMON_StringToDouble(DataReceived[22]).ToString("#0.000");
+                    I2C_SYSMON_SRL0_VCCINT_MIN_FPGA1label.Text = VOLT_SYSMON_StringToDouble(DataReceived[23]).ToString("#0.000");
+                    I2C_SYSMON_SRL0_VCCINT_MAX_FPGA1label.Text = VOLT_SYSMON_StringToDouble(DataReceived[24]).ToString("#0.000");
 
-                    double I2C_SYSMON_SRL0_VCCAUX_VAL_FPGA1 = 0;
-                    I2C_SYSMON_SRL0_VCCAUX_VAL_FPGA1 = VOLT_SYSMON_StringToDouble(DataReceived[25]);
-                    I2C_SYSMON_SRL0_VCCAUX_VAL_FPGA1label.Text = I2C_SYSMON_SRL0_VCCAUX_VAL_FPGA1.ToString("#0.000");
-                    double I2C_SYSMON_SRL0_VCCAUX_MIN_FPGA1 = 0;
-                    I2C_SYSMON_SRL0_VCCAUX_MIN_FPGA1 = VOLT_SYSMON_StringToDouble(DataReceived[26]);
-                    I2C_SYSMON_SRL0_VCCAUX_MIN_FPGA1label.Text = I2C_SYSMON_SRL0_VCCAUX_MIN_FPGA1.ToString("#0.000");
-                    double I2C_SYSMON_SRL0_VCCAUX_MAX_FPGA1 = 0;
-                    I2C_SYSMON_SRL0_VCCAUX_MAX_FPGA1 = VOLT_SYSMON_StringToDouble(DataReceived[27]);
-                    I2C_SYSMON_SRL0_VCCAUX_MAX_FPGA1label.Text = I2C_SYSMON_SRL0_VCCAUX_MAX_FPGA1.ToString("#0.000");
+                    I2C_SYSMON_SRL0_VCCAUX_VAL_FPGA1label.Text = VOLT_SYSMON_StringToDouble(DataReceived[25]).ToString("#0.000");
+                    I2C_SYSMON_SRL0_VCCAUX_MIN_FPGA1label.Text = VOLT_SYSMON_StringToDouble(DataReceived[26]).ToString("#0.000");
+                    I2C_SYSMON_SRL0_VCCAUX_MAX_FPGA1label.Text = VOLT_SYSMON_StringToDouble(DataReceived[27]).ToString("#0.000");
 
-                    double I2C_SYSMON_SRL0_VCCBRAM_VAL_FPGA1 = 0;
-                    I2C_SYSMON_SRL0_VCCBRAM_VAL_FPGA1 = VOLT_SYSMON_StringToDouble(DataReceived[28]);
-                    I2C_SYSMON_SRL0_VCCBRAM_VAL_FPGA1label.Text = I2C_SYSMON_SRL0_VCCBRAM_VAL_FPGA1.ToString("#0.000");
-                    double I2C_SYSMON_SRL0_VCCBRAM_MIN_FPGA1 = 0;
-                    I2C_SYSMON_SRL0_VCCBRAM_MIN_FPGA1 = VOLT_SYSMON_StringToDouble(DataReceived[29]);
-                    I2C_SYSMON_SRL0_VCCBRAM_MIN_FPGA1label.Text = I2C_SYSMON_SRL0_VCCBRAM_MIN_FPGA1.ToString("#0.000");
-                    double I2C_SYSMON_SRL0_VCCBRAM_MAX_FPGA1 = 0;
-                    I2C_SYSMON_SRL0_VCCBRAM_MAX_FPGA1 = VOLT_SYSMON_StringToDouble(DataReceived[30]);
-                    I2C_SYSMON_SRL0_VCCBRAM_MAX_FPGA1label.Text = I2C_SYSMON_SRL0_VCCBRAM_MAX_FPGA1.ToString("#0.000");
+                    I2C_SYSMON_SRL0_VCCBRAM_VAL_FPGA1label.Text = VOLT_SYSMON_StringToDouble(DataReceived[28]).ToString("#0.000");
+                    I2C_SYSMON_SRL0_VCCBRAM_MIN_FPGA1label.Text = VOLT_SYSMON_StringToDouble(DataReceived[29]).ToString("#0.000");
+                    I2C_SYSMON_SRL0_VCCBRAM_MAX_FPGA1label.Text = VOLT_SYSMON_StringToDouble(DataReceived[30]).ToString("#0.000");
 
-                    double I2C_SYSMON_SRL1_TEMP_VAL_FPGA1 = 0;
-                    I2C_SYSMON_SRL1_TEMP_VAL_FPGA1 = TEMP_SYSMON_StringToDouble(DataReceived[31]);
-                    I2C_SYSMON_SRL1_TEMP_VAL_FPGA1label.Text = I2C_SYSMON_SRL1_TEMP_VAL_FPGA1.ToString("#0.00");
-                    double I2C_SYSMON_SRL1_TEMP_MIN_FPGA1 = 0;
-                    I2C_SYSMON_SRL1_TEMP_MIN_FPGA1 = TEMP_SYSMON_StringToDouble(DataReceived[32]);
-                    I2C_SYSMON_SRL1_TEMP_MIN_FPGA1label.Text = I2C_SYSMON_SRL1_TEMP_MIN_FPGA1.ToString("#0.00");
-                    double I2C_SYSMON_SRL1_TEMP_MAX_FPGA1 = 0;
-                    I2C_SYSMON_SRL1_TEMP_MAX_FPGA1 = TEMP_SYSMON_StringToDouble(DataReceived[33]);
-                    I2C_SYSMON_SRL1_TEMP_MAX_FPGA1label.Text = I2C_SYSMON_SRL1_TEMP_MAX_FPGA1.ToString("#0.00");
+                    I2C_SYSMON_SRL1_TEMP_VAL_FPGA1label.Text = TEMP_SYSMON_StringToDouble(DataReceived[31]).ToString("#0.00");
+                    I2C_SYSMON_SRL1_TEMP_MIN_FPGA1label.Text = TEMP_SYSMON_StringToDouble(DataReceived[32]).ToString("#0.00");
+                    I2C_SYSMON_SRL1_TEMP_MAX_FPGA1label.Text = TEMP_SYSMON_StringToDouble(DataReceived[33]).ToString("#0.00");
 
-                    double I2C_SYSMON_SRL1_VCCINT_VAL_FPGA1 = 0;
-                    I2C_SYSMON_SRL1_VCCINT_VAL_FPGA1 = VOLT_SYSMON_StringToDouble(DataReceived[34]);
-                    I2C_SYSMON_SRL1_VCCINT_VAL_FPGA1label.Text = I2C_SYSMON_SRL1_VCCINT_VAL_FPGA1.ToString("#0.000");
+                    I2C_SYSMON_SRL1_VCCINT_VAL_FPGA1label.Text = VOLT_SYSMON_StringToDouble(DataReceived[34]).ToString("#0.000");
 
-                    double I2C_SYSMON_SRL1_VCCAUX_VAL_FPGA1 = 0;
-                    I2C_SYSMON_SRL1_VCCAUX_VAL_FPGA1 = VOLT_SYSMON_StringToDouble(DataReceived[37]);
-                    I2C_SYSMON_SRL1_VCCAUX_VAL_FPGA1label.Text = I2C_SYSMON_SRL1_VCCAUX_VAL_FPGA1.ToString("#0.000");
+                    I2C_SYSMON_SRL1_VCCAUX_VAL_FPGA1label.Text = VOLT_SYSMON_StringToDouble(DataReceived[37]).ToString("#0.000");
 
-                    double I2C_SYSMON_SRL1_VCCBRAM_VAL_FPGA1 = 0;
-                    I2C_SYSMON_SRL1_VCCBRAM_VAL_FPGA1 = VOLT_SYSMON_StringToDouble(DataReceived[40]);
-                    I2C_SYSMON_SRL1_VCCBRAM_VAL_FPGA1label.Text = I2C_SYSMON_SRL1_VCCBRAM_VAL_FPGA1.ToString("#0.000");
+                    I2C_SYSMON_SRL1_VCCBRAM_VAL_FPGA1label.Text = VOLT_SYSMON_StringToDouble(DataReceived[40]).ToString("#0.000");
 
-                    double I2C_SYSMON_SRL2_TEMP_VAL_FPGA1 = 0;
-                    I2C_SYSMON_SRL2_TEMP_VAL_FPGA1 = TEMP_SYSMON_StringToDouble(DataReceived[43]);
-                    I2C_SYSMON_SRL2_TEMP_VAL_FPGA1label.Text = I2C_SYSMON_SRL2_TEMP_VAL_FPGA1.ToString("#0.00");
-                    double I2C_SYSMON_SRL2_TEMP_MIN_FPGA1 = 0;
-                    I2C_SYSMON_SRL2_TEMP_MIN_FPGA1 = TEMP_SYSMON_StringToDouble(DataReceived[44]);
-                    I2C_SYSMON_SRL2_TEMP_MIN_FPGA1label.Text = I2C_SYSMON_SRL2_TEMP_MIN_FPGA1.ToString("#0.00");
-                    double I2C_SYSMON_SRL2_TEMP_MAX_FPGA1 = 0;
-                    I2C_SYSMON_SRL2_TEMP_MAX_FPGA1 = TEMP_SYSMON_StringToDouble(DataReceived[45]);
-                    I2C_SYSMON_SRL2_TEMP_MAX_FPGA1label.Text = I2C_SYSMON_SRL2_TEMP_MAX_FPGA1.ToString("#0.00");
+                    I2C_SYSMON_SRL2_TEMP_VAL_FPGA1label.Text = TEMP_SYSMON_StringToDouble(DataReceived[43]).ToString("#0.00");
+                    I2C_SYSMON_SRL2_TEMP_MIN_FPGA1label.Text = TEMP_SYSMON_StringToDouble(DataReceived[44]).ToString("#0.00");
+                    I2C_SYSMON_SRL2_TEMP_MAX_FPGA1label.Text = TEMP_SYSMON_StringToDouble(DataReceived[45]).ToString("#0.00");
 
 
-                    double I2C_SYSMON_SRL2_VCCINT_VAL_FPGA1 = 0;
-                    I2C_SYSMON_SRL2_VCCINT_VAL_FPGA1 = VOLT_SYSMON_StringToDouble(DataReceived[46]);
-                    I2C_SYSMON_SRL2_VCCINT_VAL_FPGA1label.Text = I2C_SYSMON_SRL2_VCCINT_VAL_FPGA1.ToString("#0.000");
+                    I2C_SYSMON_SRL2_VCCINT_VAL_FPGA1label.Text = VOLT_SYSMON_StringToDouble(DataReceived[46]).ToString("#0.000");
 
-                    double I2C_SYSMON_SRL2_VCCAUX_VAL_FPGA1 = 0;
-                    I2C_SYSMON_SRL2_VCCAUX_VAL_FPGA1 = VOLT_SYSMON_StringToDouble(DataReceived[49]);
-                    I2C_SYSMON_SRL2_VCCAUX_VAL_FPGA1label.Text = I2C_SYSMON_SRL2_VCCAUX_VAL_FPGA1.ToString("#0.000");
+                    I2C_SYSMON_SRL2_VCCAUX_VAL_FPGA1label.Text = VOLT_SYSMON_StringToDouble(DataReceived[49]).ToString("#0.000");
 
-                    double I2C_SYSMON_SRL2_VCCBRAM_VAL_FPGA1 = 0;
-                    I2C_SYSMON_SRL2_VCCBRAM_VAL_FPGA1 = VOLT_SYSMON_StringToDouble(DataReceived[52]);
-                    I2C_SYSMON_SRL2_VCCBRAM_VAL_FPGA1label.Text = I2C_SYSMON_SRL2_VCCBRAM_VAL_FPGA1.ToString("#0.000");
+                    I2C_SYSMON_SRL2_VCCBRAM_VAL_FPGA1label.Text = VOLT_SYSMON_StringToDouble(DataReceived[52]).ToString("#0.000");
 
                     // The label shows all four status words joined together (4 × 17 = 68
                     // characters). Only the first word, slot 55, is decoded into the text box.
@@ -466,11 +395,10 @@ namespace RalbeRen
         private void WrUpdteSIPOButton_Click(object sender, EventArgs e)
         {
             // Formatting the WrSIPO Values into a 16 bit word to write to SIPO.
-            UInt16 WrSIPOWord = 0;
             // Each Convert.ToUInt16 of a bool gives 0 or 1, and every shift is different. The
             // addition therefore never carries and acts like a bitwise OR. The cast back is needed
             // because the shifts produce int.
-            WrSIPOWord = (UInt16)(Convert.ToUInt16(ReservedChckBox1.Checked) + (Convert.ToUInt16(ReservedChckBox2.Checked) << 1)
+            UInt16 WrSIPOWord = (UInt16)(Convert.ToUInt16(ReservedChckBox1.Checked) + (Convert.ToUInt16(ReservedChckBox2.Checked) << 1)
                            + (Convert.ToUInt16(nRST_FPGA_2ChckBox.Checked) << 2) + (Convert.ToUInt16(nRST_FPGA_1ChckBox.Checked)<<3) 
                            + (Convert.ToUInt16(nPROGRAM_B_FPGA_2ChckBox.Checked) <<4) + (Convert.ToUInt16(nPROGRAM_B_FPGA_1ChckBox.Checked)<<5) 
                            + (Convert.ToUInt16(nINIT_B_FPGA_2ChckBox.Checked) << 6) + (Convert.ToUInt16(nINIT_B_FPGA_1ChckBox.Checked)<<7) 
